@@ -25,7 +25,7 @@ namespace Com.Renveto.Widget.Pickerview.Contrarywind.Listener {
                 base(global::Android.Runtime.JNIEnv.StartCreateInstance("mono/com/renveto/widget/pickerview/contrarywind/listener/OnItemSelectedListenerImplementor", "()V"), global::Android.Runtime.JniHandleOwnership.TransferLocalRef) {
             // The Java peer is created in two steps; FinishCreateInstance must run on this
             // object's handle before the listener is used from Java.
-            global::Android.Runtime.JNIEnv.FinishCreateInstance(((global::Java.Lang.Object)(this)).Handle, "()V");
+            global::Android.Runtime.JNIEnv.FinishCreateInstance(this.Handle, "()V");
             this.sender = sender;
         }
         
